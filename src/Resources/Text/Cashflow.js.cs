@@ -1,0 +1,51 @@
+[System.Serializable]
+public class CashflowSummary : UnityEngine.MonoBehaviour {
+public UnityEngine.GameObject Cashflow_1;
+public UnityEngine.GameObject Cashflow_2;
+public UnityEngine.GameObject Cashflow_3;
+public UnityEngine.GameObject Cashflow_4;
+public UnityEngine.GameObject Cashflow_5;
+public UnityEngine.GameObject Cashflow_6;
+public UnityEngine.GameObject Cashflow_7;
+public UnityEngine.GameObject Cashflow_8;
+public UnityEngine.GameObject Cashflow_9;
+private UnityEngine.UI.Text Cash_1;
+private UnityEngine.UI.Text Cash_2;
+private UnityEngine.UI.Text Cash_3;
+private UnityEngine.UI.Text Cash_4;
+private UnityEngine.UI.Text Cash_5;
+private UnityEngine.UI.Text Cash_6;
+private UnityEngine.UI.Text Cash_7;
+private UnityEngine.UI.Text Cash_8;
+private UnityEngine.UI.Text Cash_9;
+private UnityEngine.UI.Text textobj;
+public CashflowSummary() {
+}
+public virtual void Awake() {
+Cash_1 = Cashflow_1.GetComponent<UnityEngine.UI.Text>();
+Cash_2 = Cashflow_2.GetComponent<UnityEngine.UI.Text>();
+Cash_3 = Cashflow_3.GetComponent<UnityEngine.UI.Text>();
+Cash_4 = Cashflow_4.GetComponent<UnityEngine.UI.Text>();
+Cash_5 = Cashflow_5.GetComponent<UnityEngine.UI.Text>();
+Cash_6 = Cashflow_6.GetComponent<UnityEngine.UI.Text>();
+Cash_7 = Cashflow_7.GetComponent<UnityEngine.UI.Text>();
+Cash_8 = Cashflow_8.GetComponent<UnityEngine.UI.Text>();
+Cash_9 = Cashflow_9.GetComponent<UnityEngine.UI.Text>();
+textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+}
+public virtual void Update() {
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"));
+int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_2.text, ".0"));
+int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_3.text, ".0"));
+int ak = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_4.text, ".0"));
+int al = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_5.text, ".0"));
+int am = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_6.text, ".0"));
+int an = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_7.text, ".0"));
+int ao = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_8.text, ".0"));
+int ap = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_9.text, ".0"));
+float aq = ah + ai + aj + ak + al + am + an + ao + ap;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aq, string.Empty);
+}
+public virtual void Main() {
+}
+}

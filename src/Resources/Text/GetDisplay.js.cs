@@ -1,0 +1,18 @@
+[System.Serializable]
+public class _GetDisplay : UnityEngine.MonoBehaviour {
+public UnityEngine.GameObject ItemToDisplay;
+private UnityEngine.UI.Text info_1;
+private UnityEngine.UI.Text textobj;
+public _GetDisplay() {
+}
+public virtual void Awake() {
+textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+info_1 = ItemToDisplay.GetComponent<UnityEngine.UI.Text>();
+}
+public virtual void Update() {
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"));
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ah, string.Empty);
+}
+public virtual void Main() {
+}
+}

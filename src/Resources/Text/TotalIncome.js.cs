@@ -1,0 +1,23 @@
+[System.Serializable]
+public class _TotalIncome : UnityEngine.MonoBehaviour {
+public UnityEngine.GameObject Salery;
+public UnityEngine.GameObject Passive;
+private UnityEngine.UI.Text info_1;
+private UnityEngine.UI.Text info_2;
+private UnityEngine.UI.Text textobj;
+public _TotalIncome() {
+}
+public virtual void Awake() {
+textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+info_1 = Salery.GetComponent<UnityEngine.UI.Text>();
+info_2 = Passive.GetComponent<UnityEngine.UI.Text>();
+}
+public virtual void Update() {
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"));
+int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"));
+int aj = ah + ai;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aj, string.Empty);
+}
+public virtual void Main() {
+}
+}
