@@ -19,7 +19,7 @@ public class Statement {
         foreach (string key in new[] { "Profession", "Salary", "CostPerChild" }.Concat(expenses).Append("Savings")
             .Concat(Enumerable.Range(1, 5).Select(i => "ExpensesLiabilities_2_" + i))
             .Concat(new[] { "Children", "Dividends", "RealEstate", "Business", "BankLoan", "FastTrackCashFlow" })) {
-            _Data_Save data = Add<_Data_Save>(key);
+            _Data_Save data = Add<_Data_Save>();
             data.Setme = key;
             data.gameObject.AddComponent<InputField>().textComponent = data.gameObject.GetComponent<Text>();
             Shown[key] = data.gameObject;
@@ -34,10 +34,10 @@ public class Statement {
         Display<PassiveIncomeFormatter>("BeginningCashFlowDayIncome", "PassiveIncome");
         Display<BeggingAdjusted>("WinningCashFlowDayIncome", "BeginningCashFlowDayIncome");
         Display<BeggingTotal>("CashFlowDayIncome", "BeginningCashFlowDayIncome", "FastTrackCashFlow");
-        selector = Add<_Profession_Template>("Selector");
+        selector = Add<_Profession_Template>();
         selector.Selector = selector.gameObject;
-        save = Add<_Data_set>("Save");
-        clear = Add<_Data_Clear>("Clear");
+        save = Add<_Data_set>();
+        clear = Add<_Data_Clear>();
     }
 
     public string this[string name] => Shown[name].GetComponent<Text>().text;
@@ -58,15 +58,15 @@ public class Statement {
         Play();
     }
 
-    T Add<T>(string name) where T : Component, new() {
-        GameObject o = new GameObject(name);
+    T Add<T>() where T : Component, new() {
+        GameObject o = new GameObject();
         o.AddComponent<Text>();
         scene.Add(o);
         return o.AddComponent<T>();
     }
 
     void Display<T>(string name, params string[] inputs) where T : MonoBehaviour, new() {
-        T script = Add<T>(name);
+        T script = Add<T>();
         var slots = typeof(T).GetFields().Where(field => field.FieldType == typeof(GameObject));
         foreach (var (slot, input) in slots.Zip(inputs)) slot.SetValue(script, Shown[input]);
         Shown[name] = script.gameObject;

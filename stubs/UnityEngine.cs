@@ -12,12 +12,7 @@ namespace UnityEngine {
     }
 
     public class GameObject {
-        public string name;
         internal readonly List<Component> components = new List<Component>();
-
-        public GameObject(string name) {
-            this.name = name;
-        }
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
@@ -78,7 +73,7 @@ namespace UnityEngine {
     // Handed a scene's objects once they are wired: sends Awake to each script, then plays frames of a fixed
     // step on the simulated clock, Update to each script and then the coroutines that are due, as Unity does.
     public class PlayerLoop {
-        public static double time;
+        internal static double time;
         const double step = 0.02;
         readonly List<MonoBehaviour> scripts;
 
