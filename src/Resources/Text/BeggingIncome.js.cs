@@ -10,7 +10,7 @@ textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.T
 info_1 = BeggingIncome.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"));
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
 int ai = ah + 50000;
 textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ai, string.Empty);
 }

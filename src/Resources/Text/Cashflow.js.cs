@@ -34,15 +34,15 @@ Cash_9 = Cashflow_9.GetComponent<UnityEngine.UI.Text>();
 textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"));
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_2.text, ".0"));
-int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_3.text, ".0"));
-int ak = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_4.text, ".0"));
-int al = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_5.text, ".0"));
-int am = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_6.text, ".0"));
-int an = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_7.text, ".0"));
-int ao = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_8.text, ".0"));
-int ap = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_9.text, ".0"));
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int ak = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_4.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int al = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_5.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int am = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_6.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int an = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_7.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int ao = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_8.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int ap = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_9.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
 float aq = ah + ai + aj + ak + al + am + an + ao + ap;
 textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aq, string.Empty);
 }

@@ -16,9 +16,9 @@ info_2 = RealEstate.GetComponent<UnityEngine.UI.Text>();
 info_3 = Business.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"));
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"));
-int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_3.text, ".0"));
+int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
 int ak = ah + ai + aj;
 textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ak, string.Empty);
 }

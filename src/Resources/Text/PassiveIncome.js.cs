@@ -11,7 +11,7 @@ info_1 = PassiveIncome.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
 int ah = info_1.text.Length;
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"));
+int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
 int aj = ai;
 int ak = 0;
 string al = string.Empty;
