@@ -6,7 +6,7 @@ private UnityEngine.UI.Text textobj;
 public BeggingAdjusted() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = BeggingIncome.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {

@@ -31,7 +31,7 @@ Cash_6 = Cashflow_6.GetComponent<UnityEngine.UI.Text>();
 Cash_7 = Cashflow_7.GetComponent<UnityEngine.UI.Text>();
 Cash_8 = Cashflow_8.GetComponent<UnityEngine.UI.Text>();
 Cash_9 = Cashflow_9.GetComponent<UnityEngine.UI.Text>();
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
 int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);

@@ -8,7 +8,7 @@ private UnityEngine.UI.Text textobj;
 public _ChildExpense() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = ChildCount.GetComponent<UnityEngine.UI.Text>();
 info_2 = ChildCost.GetComponent<UnityEngine.UI.Text>();
 }

@@ -10,8 +10,8 @@ StartCoroutine_Auto(DeleyaLittle());
 }
 public virtual System.Collections.IEnumerator DeleyaLittle() {
 string useme = UnityEngine.PlayerPrefs.GetString(Setme);
-yield return new UnityEngine.WaitForSeconds((float)1);
-Ptext = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.InputField>();
+yield return new UnityEngine.WaitForSeconds(1);
+Ptext = gameObject.GetComponent<UnityEngine.UI.InputField>();
 Ptext.text = useme;
 }
 public virtual void Update() {

@@ -6,7 +6,7 @@ private UnityEngine.UI.Text textobj;
 public _GetDisplay() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = ItemToDisplay.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {

@@ -6,7 +6,7 @@ private UnityEngine.UI.Text textobj;
 public _LoanCalculate() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = LoanAmount.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {

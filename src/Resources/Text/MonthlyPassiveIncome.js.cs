@@ -10,7 +10,7 @@ private UnityEngine.UI.Text textobj;
 public _PassiveIncome() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = Divdends.GetComponent<UnityEngine.UI.Text>();
 info_2 = RealEstate.GetComponent<UnityEngine.UI.Text>();
 info_3 = Business.GetComponent<UnityEngine.UI.Text>();

@@ -6,7 +6,7 @@ private UnityEngine.UI.Text textobj;
 public PassiveIncomeFormatter() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = PassiveIncome.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
@@ -39,7 +39,7 @@ if (ah == 6) {
 ak = 3;
 al = "000";
 }
-float am = UnityEngine.Mathf.Round(aj / UnityEngine.Mathf.Pow((float)10, (float)ak));
+float am = UnityEngine.Mathf.Round(aj / UnityEngine.Mathf.Pow(10, ak));
 int an = int.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition((object)am, al));
 textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)(an * 100), string.Empty);
 }

@@ -244,7 +244,7 @@ _CreditCar = 6000;
 _RetailDebt = 1000;
 }
 UnityEngine.PlayerPrefs.SetInt("Data", 1);
-yield return new UnityEngine.WaitForSeconds((float)1);
+yield return new UnityEngine.WaitForSeconds(1);
 UnityEngine.PlayerPrefs.SetString("Profession", Boo.Lang.Runtime.RuntimeServices.op_Addition(Total, string.Empty));
 UnityEngine.PlayerPrefs.SetString("Salary", Boo.Lang.Runtime.RuntimeServices.op_Addition((object)TotalIncome, string.Empty));
 UnityEngine.PlayerPrefs.SetString("CostPerChild", Boo.Lang.Runtime.RuntimeServices.op_Addition((object)PerChild, string.Empty));
@@ -262,7 +262,7 @@ UnityEngine.PlayerPrefs.SetString("ExpensesLiabilities_2_3", Boo.Lang.Runtime.Ru
 UnityEngine.PlayerPrefs.SetString("ExpensesLiabilities_2_4", Boo.Lang.Runtime.RuntimeServices.op_Addition((object)_CreditCar, string.Empty));
 UnityEngine.PlayerPrefs.SetString("ExpensesLiabilities_2_5", Boo.Lang.Runtime.RuntimeServices.op_Addition((object)_RetailDebt, string.Empty));
 UnityEngine.PlayerPrefs.SetInt("Data", 3);
-yield return new UnityEngine.WaitForSeconds((float)1);
+yield return new UnityEngine.WaitForSeconds(1);
 UnityEngine.PlayerPrefs.SetInt("Data", 0);
 }
 public virtual void Main() {

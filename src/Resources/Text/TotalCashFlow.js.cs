@@ -8,7 +8,7 @@ private UnityEngine.UI.Text textobj;
 public BeggingTotal() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = BeggingIncome.GetComponent<UnityEngine.UI.Text>();
 info_2 = TotalCashFLow.GetComponent<UnityEngine.UI.Text>();
 }

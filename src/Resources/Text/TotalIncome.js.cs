@@ -8,7 +8,7 @@ private UnityEngine.UI.Text textobj;
 public _TotalIncome() {
 }
 public virtual void Awake() {
-textobj = ((UnityEngine.Component)this).gameObject.GetComponent<UnityEngine.UI.Text>();
+textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = Salery.GetComponent<UnityEngine.UI.Text>();
 info_2 = Passive.GetComponent<UnityEngine.UI.Text>();
 }
