@@ -10,9 +10,9 @@ textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = BeggingIncome.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = ah + 50000;
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ai, string.Empty);
+int income = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int adjusted = income + 50000;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)adjusted, string.Empty);
 }
 public virtual void Main() {
 }

@@ -34,17 +34,17 @@ Cash_9 = Cashflow_9.GetComponent<UnityEngine.UI.Text>();
 textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ak = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_4.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int al = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_5.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int am = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_6.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int an = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_7.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ao = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_8.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ap = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_9.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-float aq = ah + ai + aj + ak + al + am + an + ao + ap;
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aq, string.Empty);
+int amount_1 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_2 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_3 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_4 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_4.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_5 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_5.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_6 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_6.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_7 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_7.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_8 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_8.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int amount_9 = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(Cash_9.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+float total = amount_1 + amount_2 + amount_3 + amount_4 + amount_5 + amount_6 + amount_7 + amount_8 + amount_9;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)total, string.Empty);
 }
 public virtual void Main() {
 }

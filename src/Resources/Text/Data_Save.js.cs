@@ -15,13 +15,13 @@ Ptext = gameObject.GetComponent<UnityEngine.UI.InputField>();
 Ptext.text = useme;
 }
 public virtual void Update() {
-int ah = UnityEngine.PlayerPrefs.GetInt("Data");
-if (ah == 1) {
+int data = UnityEngine.PlayerPrefs.GetInt("Data");
+if (data == 1) {
 UnityEngine.PlayerPrefs.SetString(Setme, string.Empty);
 Ptext.text = string.Empty;
 }
-if (ah == 2) UnityEngine.PlayerPrefs.SetString(Setme, Ptext.text);
-if (ah == 3) StartCoroutine_Auto(DeleyaLittle());
+if (data == 2) UnityEngine.PlayerPrefs.SetString(Setme, Ptext.text);
+if (data == 3) StartCoroutine_Auto(DeleyaLittle());
 }
 public virtual void Main() {
 }

@@ -10,8 +10,8 @@ textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = ItemToDisplay.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ah, string.Empty);
+int item = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)item, string.Empty);
 }
 public virtual void Main() {
 }

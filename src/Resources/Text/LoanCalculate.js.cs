@@ -10,9 +10,9 @@ textobj = gameObject.GetComponent<UnityEngine.UI.Text>();
 info_1 = LoanAmount.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = (int)(ah * 0.1f);
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ai, string.Empty);
+int amount = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int payment = (int)(amount * 0.1f);
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)payment, string.Empty);
 }
 public virtual void Main() {
 }

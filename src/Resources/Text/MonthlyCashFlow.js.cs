@@ -13,10 +13,10 @@ info_1 = TotalINcome.GetComponent<UnityEngine.UI.Text>();
 info_2 = TotalExpsnses.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int aj = ah - ai;
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aj, string.Empty);
+int income = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int expenses = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int cashFlow = income - expenses;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)cashFlow, string.Empty);
 }
 public virtual void Main() {
 }

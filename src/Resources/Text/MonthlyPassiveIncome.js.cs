@@ -16,11 +16,11 @@ info_2 = RealEstate.GetComponent<UnityEngine.UI.Text>();
 info_3 = Business.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int aj = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ak = ah + ai + aj;
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)ak, string.Empty);
+int dividends = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int realEstate = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int business = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_3.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int total = dividends + realEstate + business;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)total, string.Empty);
 }
 public virtual void Main() {
 }

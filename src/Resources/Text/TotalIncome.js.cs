@@ -13,10 +13,10 @@ info_1 = Salery.GetComponent<UnityEngine.UI.Text>();
 info_2 = Passive.GetComponent<UnityEngine.UI.Text>();
 }
 public virtual void Update() {
-int ah = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int ai = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
-int aj = ah + ai;
-textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)aj, string.Empty);
+int salary = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_1.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int passive = (int)float.Parse(Boo.Lang.Runtime.RuntimeServices.op_Addition(info_2.text, ".0"), System.Globalization.CultureInfo.InvariantCulture);
+int total = salary + passive;
+textobj.text = Boo.Lang.Runtime.RuntimeServices.op_Addition((object)total, string.Empty);
 }
 public virtual void Main() {
 }
